@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Runtime.Remoting;
 using SoccerRemote;
-using IPAddressControlLib;
 
 namespace SoccerClient
 {
