@@ -5,7 +5,6 @@ namespace SoccerClient
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using Xceed.Utils.Collections;
     using MineRia;
     using Xceed.Grid;
     using Xceed.Grid.Editors;

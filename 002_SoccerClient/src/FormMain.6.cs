@@ -7,11 +7,9 @@ using System.IO;
 using Microsoft.Win32;
 
 using Xceed.Grid;
-using Xceed.Utils;
 using System.Collections;
 using Xceed.Grid.Collections;
 using Xceed.SmartUI;
-using Xceed.UI.Controls;
 
 using RemoteData;
 using MineRia;

@@ -24,8 +24,6 @@ namespace SoccerClient
         private GridControl GrdStandingsGroup;
         private Button BtnNextStandings;
         private Button BtnStandingsOn;
-        private Xceed.Grid.Editors.GridComboBox m_xcboTeams;
-        private List<StandingsGroupInfo> m_lstStandingsGroups;
         
         #region Full Page List
         private void fillFullPageListGrid(GridControl grdLines, FullPageGroupInfo oGroup)

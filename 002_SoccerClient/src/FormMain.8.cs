@@ -9,9 +9,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Timers;
 using System.Security.Principal;
-using BLSofSys;
 using System.Net.NetworkInformation;
-using BLImages;
 
 #endregion
 

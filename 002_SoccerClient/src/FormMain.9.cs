@@ -1,17 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using GameManagement;
-using SoccerData;
-using ReportGenerator;
-using DataTranslation;
 using SoccerRemote;
 using Xceed.Grid;
 using Xceed.Grid.Editors;
 using System.Windows.Forms;
-using Broadcast_Live_SDK;
-using ClientSetup;
-using NetworkUtilities;
 using System.Runtime.Remoting;
 
 namespace SoccerClient

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Xceed.Grid;
-using Xceed.Grid.Panes;
 using System.Xml;
 using System.Xml.Linq; //for the XElement used to serialize settings for LINQ
 using System.Globalization;//for CultureInfo

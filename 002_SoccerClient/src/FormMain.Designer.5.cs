@@ -5,18 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Net.Sockets;
 
-using SoccerLib;
-
-using Xceed.Compression;
-using Xceed.FileSystem;
 using Xceed.Grid;
-using Xceed.Ftp;
-using Xceed.Zip;
-
-using Com.Rallaria;
-using Com.Rallaria.MineRia;
-
-using LTSControls.Teams;
 
 namespace SoccerClient
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using Xceed.Grid;
-using Xceed.Grid.Panes;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 

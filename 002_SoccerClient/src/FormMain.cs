@@ -91,7 +91,7 @@ namespace SoccerClient
 
 			FormStartUp frmStartUp = new FormStartUp();
 			string strIP = Globals.IPaddress;
-			string strPort = Globals.Port;
+			string strPort = Globals.Port.ToString();
 			if (frmStartUp.ShowDialog() == DialogResult.OK)
 			{
 				s_bStartupOK = true;
@@ -847,10 +847,10 @@ namespace SoccerClient
 			if (Globals.xpr.hteam == team)
 			{
 				// Lists are cleared first, so a missing roster file leaves these pickers empty.
-				comboBoxCardV.Items.Clear();
-				comboBoxSubVIn.Items.Clear();
-				comboBoxSubVOut.Items.Clear();
-				comboBoxGoalV.Items.Clear();
+				comboBoxCardH.Items.Clear();
+				comboBoxSubHIn.Items.Clear();
+				comboBoxSubHOut.Items.Clear();
+				comboBoxGoalH.Items.Clear();
 				m_xcboHome.Items.Clear();
 				// Roster files are named by team short name, one "number|name" per line. '|'
 				// becomes ". " so the entries match the Split('.') in the show handlers.
@@ -866,10 +866,10 @@ namespace SoccerClient
 							while ((roster = sr.ReadLine()) != null)
 							{
 								string rosterReplace = roster.Replace("|", ". ");
-								comboBoxCardV.Items.Add(rosterReplace);
-								comboBoxSubVIn.Items.Add(rosterReplace);
-								comboBoxSubVOut.Items.Add(rosterReplace);
-								comboBoxGoalV.Items.Add(rosterReplace);
+								comboBoxCardH.Items.Add(rosterReplace);
+								comboBoxSubHIn.Items.Add(rosterReplace);
+								comboBoxSubHOut.Items.Add(rosterReplace);
+								comboBoxGoalH.Items.Add(rosterReplace);
 								m_xcboHome.Items.Add(rosterReplace);
 							}
 						}
@@ -881,10 +881,10 @@ namespace SoccerClient
 			}
 			if (Globals.xpr.vteam == team)
 			{
-				comboBoxCardH.Items.Clear();
-				comboBoxSubHIn.Items.Clear();
-				comboBoxSubHOut.Items.Clear();
-				comboBoxGoalH.Items.Clear();
+				comboBoxCardV.Items.Clear();
+				comboBoxSubVIn.Items.Clear();
+				comboBoxSubVOut.Items.Clear();
+				comboBoxGoalV.Items.Clear();
 				m_xcboVisitor.Items.Clear();
 				string path2 = Globals.RosterPath + Globals.VTeamShort + ".txt";
 				FileInfo fileInfo2 = new FileInfo(path2);
@@ -898,10 +898,10 @@ namespace SoccerClient
 							while ((roster2 = sr2.ReadLine()) != null)
 							{
 								string roster2Replace = roster2.Replace("|", ". ");
-								comboBoxCardH.Items.Add(roster2Replace);
-								comboBoxSubHIn.Items.Add(roster2Replace);
-								comboBoxSubHOut.Items.Add(roster2Replace);
-								comboBoxGoalH.Items.Add(roster2Replace);
+								comboBoxCardV.Items.Add(roster2Replace);
+								comboBoxSubVIn.Items.Add(roster2Replace);
+								comboBoxSubVOut.Items.Add(roster2Replace);
+								comboBoxGoalV.Items.Add(roster2Replace);
 								m_xcboVisitor.Items.Add(roster2Replace);
 							}
 						}

@@ -5,7 +5,6 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
-using SoccerClient.SoccerService;
 using Xceed.Grid;
 
 namespace SoccerClient
