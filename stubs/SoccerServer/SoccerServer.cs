@@ -49,15 +49,19 @@ namespace SoccerServer
             Thread.Sleep(Timeout.Infinite);
         }
 
+        /// <summary>
+        /// Prints a call as Name(arg, ...), or a property set as "name = value".
+        /// </summary>
         private static void print(string strCall, params object[] aArgs)
         {
-            StringBuilder sb = new StringBuilder(strCall).Append('(');
+            bool bSet = strCall.EndsWith("=");
+            StringBuilder sb = new StringBuilder(strCall).Append(bSet ? " " : "(");
             for (int i = 0; i < aArgs.Length; i++)
             {
                 sb.Append(i > 0 ? ", " : string.Empty);
                 format(sb, aArgs[i]);
             }
-            Console.WriteLine(sb.Append(')').ToString());
+            Console.WriteLine(sb.Append(bSet ? "" : ")").ToString());
         }
 
         /// <summary>

@@ -1,13 +1,14 @@
 // Stand-in for the commercial Xceed.SmartUI library, written from the program's callers
 // (FormMain and its designer code). The menu bar hosts a MenuStrip; items are ToolStripMenuItems,
-// so shortcut keys are shown and handled by WinForms while the form is active.
+// which show their shortcut keys. The bar itself handles those keys for its form, since WinForms
+// on Mono only knows the shortcuts of drop-down items that have been shown once.
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Xceed.SmartUI.Controls.MenuBar
 {
-	public class SmartMenuBar : Control, ISupportInitialize
+	public class SmartMenuBar : Control, ISupportInitialize, IMessageFilter
 	{
 		private readonly MenuStrip m_strip;
 		private readonly SmartItemCollection m_items;
@@ -30,6 +31,52 @@ namespace Xceed.SmartUI.Controls.MenuBar
 		{
 			m_strip.ResumeLayout(true);
 			Height = m_strip.PreferredSize.Height;
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			Application.AddMessageFilter(this);
+		}
+
+		protected override void OnHandleDestroyed(EventArgs e)
+		{
+			Application.RemoveMessageFilter(this);
+			base.OnHandleDestroyed(e);
+		}
+
+		/// <summary>
+		/// A key pressed in this bar's form clicks the enabled item whose shortcut it is.
+		/// </summary>
+		public bool PreFilterMessage(ref Message m)
+		{
+			const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
+			if (m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN)
+				return false;
+			Control target = Control.FromHandle(m.HWnd);
+			if (target == null || target.FindForm() != FindForm())
+				return false;
+			MenuItem item = find(m_items, (Keys)(m.WParam.ToInt64() & 0xFFFF) | Control.ModifierKeys);
+			if (item == null)
+				return false;
+			item.DoClick();
+			return true;
+		}
+
+		private static MenuItem find(SmartItemCollection items, Keys keys)
+		{
+			foreach (SmartItem smartItem in items)
+			{
+				MenuItem item = smartItem as MenuItem;
+				if (item == null || !item.Enabled)
+					continue;
+				if (item.Shortcut == keys)
+					return item;
+				MenuItem child = find(item.Items, keys);
+				if (child != null)
+					return child;
+			}
+			return null;
 		}
 	}
 
