@@ -42,11 +42,17 @@ namespace MineRia {
 		}
 
 		/// <summary>
-		/// Opens a file or address with the system's handler; a machine without one only logs it.
+		/// Opens a file or address with the system's handler (xdg-open on Unix); a machine without
+		/// one only logs it.
 		/// </summary>
 		public static void StartProcess(string strTarget) {
 			try {
-				Process.Start(strTarget);
+				if (Environment.OSVersion.Platform == PlatformID.Unix) {
+					Process.Start("xdg-open", "\"" + strTarget + "\"");
+				}
+				else {
+					Process.Start(strTarget);
+				}
 			}
 			catch (Exception exc) {
 				ErrorLog.Log(ErrorLogType.Error, "Unable to open '" + strTarget + "'. Reason: " + exc.Message);
