@@ -177,6 +177,7 @@ namespace SoccerClient
                         return;
                     }  
                 Globals.CreateLeaguePaths(strNewName);
+                ((List<string>)comboBoxLeague.Tag).Add(string.Empty);
                 comboBoxLeague.Items.Add(strNewName);
                 comboBoxLeague.Text = strNewName;
             }
