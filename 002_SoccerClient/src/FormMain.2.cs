@@ -874,9 +874,7 @@ namespace SoccerClient
             {
                 if (checkMenuItemShowCard.Checked)
                 {
-                    m_bSelfCheckChanged = true;
                     checkMenuItemShowCard.DoClick();
-                    m_bSelfCheckChanged = false;
                 }
                 return;
             }

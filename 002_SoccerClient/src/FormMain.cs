@@ -686,6 +686,7 @@ namespace SoccerClient
 				}
 				else
 				{
+					checkMenuItemShowSub.Checked = false;
 					return;
 				}
 				if (strOut.Length > 0)
@@ -700,6 +701,7 @@ namespace SoccerClient
 				}
 				else
 				{
+					checkMenuItemShowSub.Checked = false;
 					return;
 				}
 
