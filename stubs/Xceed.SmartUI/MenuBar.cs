@@ -53,8 +53,13 @@ namespace Xceed.SmartUI.Controls.MenuBar
 			const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104;
 			if (m.Msg != WM_KEYDOWN && m.Msg != WM_SYSKEYDOWN)
 				return false;
+			// A key whose window belongs to no form (a combo's closed drop-down list) goes to the
+			// active form, or else to the form opened last.
 			Control target = Control.FromHandle(m.HWnd);
-			if (target == null || target.FindForm() != FindForm())
+			Form form = target == null ? Form.ActiveForm : target.FindForm();
+			if (form == null && Application.OpenForms.Count > 0)
+				form = Application.OpenForms[Application.OpenForms.Count - 1];
+			if (form != FindForm())
 				return false;
 			MenuItem item = find(m_items, (Keys)(m.WParam.ToInt64() & 0xFFFF) | Control.ModifierKeys);
 			if (item == null)
