@@ -29,6 +29,31 @@ namespace SoccerClient.Tests
             Globals.TitleTitle = string.Empty;
         }
 
+        /// <summary>
+        /// Starts the program in a new test league, after prepare, with the stand-in server as
+        /// Globals.xpr, runs the test and closes the window.
+        /// </summary>
+        private static void OnAirRun(System.Action<FormMain, OnAir, TestLeague> test, System.Action<TestLeague> prepare = null)
+        {
+            using (TestLeague league = new TestLeague())
+            {
+                if (prepare != null)
+                    prepare(league);
+                FormMain form = App.Start();
+                using (OnAir air = new OnAir())
+                {
+                    try
+                    {
+                        test(form, air, league);
+                    }
+                    finally
+                    {
+                        form.Close();
+                    }
+                }
+            }
+        }
+
         private static T Get<T>(FormMain form, string strField)
         {
             return App.Get<T>(form, strField);
@@ -81,59 +106,39 @@ namespace SoccerClient.Tests
         public void TeamPickersSetTheTeamsFillTheirPickersAndLoadLineupAndScorers()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
+            {
+                Pick(form, "comboBoxHTeam", 0);
+                Pick(form, "comboBoxVTeam", 1);
+
+                Assert.Equal(new[] { "hteam = \"CAN\"", "hteamFull = \"Canada\"", "Refresh()", "vteam = \"MEX\"", "vteamFull = \"Mexico\"", "Refresh()" }, air.Lines);
+                foreach (string strPicker in new[] { "CardV", "SubVIn", "SubVOut", "GoalV", "CardH", "SubHIn", "SubHOut", "GoalH" })
+                {
+                    object[] aRoster = strPicker.Contains("V") ? new object[] { "4. Luis Back", "9. Rafa Nine" } : new object[] { "1. Sam Keeper", "10. Alex Striker" };
+                    Assert.Equal(aRoster, Get<ComboBox>(form, "comboBox" + strPicker).Items.Cast<object>().ToArray());
+                }
+                Assert.Equal("9. Rafa Nine", Get<GridControl>(form, "GrdVRoster").DataRows[0].Cells["Name"].Value);
+                Assert.Equal("Tata", Caption(form, "TbxVCoach"));
+                Assert.Equal("", Caption(form, "TbxHCoach"));
+                Assert.Equal("Nine 12'", Caption(form, "TbxVScorers1"));
+                Assert.Equal("Striker 80'", Caption(form, "TbxHScorers1"));
+            }, league =>
             {
                 File.WriteAllLines(league.Path_("TST/Roster/MEX_start.txt"), new[] { "Coach|Tata", "Formation|4-4-2", "9. Rafa Nine" });
                 File.WriteAllLines(league.Path_("TST/scorers.txt"), new[] { "Mexico", "Canada", "Nine 12'", "", "Striker 80'", "" });
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxHTeam", 0);
-                        Pick(form, "comboBoxVTeam", 1);
-
-                        Assert.Equal(new[] { "hteam = \"CAN\"", "hteamFull = \"Canada\"", "Refresh()", "vteam = \"MEX\"", "vteamFull = \"Mexico\"", "Refresh()" }, air.Lines);
-                        foreach (string strPicker in new[] { "CardV", "SubVIn", "SubVOut", "GoalV", "CardH", "SubHIn", "SubHOut", "GoalH" })
-                        {
-                            object[] aRoster = strPicker.Contains("V") ? new object[] { "4. Luis Back", "9. Rafa Nine" } : new object[] { "1. Sam Keeper", "10. Alex Striker" };
-                            Assert.Equal(aRoster, Get<ComboBox>(form, "comboBox" + strPicker).Items.Cast<object>().ToArray());
-                        }
-                        Assert.Equal("9. Rafa Nine", Get<GridControl>(form, "GrdVRoster").DataRows[0].Cells["Name"].Value);
-                        Assert.Equal("Tata", Caption(form, "TbxVCoach"));
-                        Assert.Equal("", Caption(form, "TbxHCoach"));
-                        Assert.Equal("Nine 12'", Caption(form, "TbxVScorers1"));
-                        Assert.Equal("Striker 80'", Caption(form, "TbxHScorers1"));
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+            });
         }
 
         [Fact]
         public void ScoreSpinnersSendTheScores()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Spin(form, "upDownVScore", 2);
-                        Spin(form, "upDownHScore", 1);
-                        Assert.Equal(new[] { "vscore = 2", "Refresh()", "hscore = 1", "Refresh()" }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Spin(form, "upDownVScore", 2);
+                Spin(form, "upDownHScore", 1);
+                Assert.Equal(new[] { "vscore = 2", "Refresh()", "hscore = 1", "Refresh()" }, air.Lines);
+            });
         }
 
         /// <summary>
@@ -146,86 +151,64 @@ namespace SoccerClient.Tests
             Defaults();
             Globals.minutesHalf = 40;
             Globals.minutesExtraTime = 10;
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Assert.Equal("+10", Caption(form, "BtnAddExtraTime"));
-                        App.Click(form, "BtnHalfTime2");
-                        Assert.Equal("80:00", air.Server.clock);
-                        Spin(form, "upDownSeconds", 30);
-                        App.Click(form, "BtnAddExtraTime");
-                        Assert.Equal("90:30", air.Server.clock);
-                        App.Click(form, "BtnHalfTime");
-                        Assert.Equal("40:00", air.Server.clock);
-                        App.Click(form, "BtnExtraTime");
-                        Assert.Equal("10:00", air.Server.clock);
-                        App.Click(form, "BtnExtraTime2");
-                        Assert.Equal("20:00", air.Server.clock);
-                        App.Click(form, "button0");
-                        Assert.Equal("0:00", air.Server.clock);
+                Assert.Equal("+10", Caption(form, "BtnAddExtraTime"));
+                App.Click(form, "BtnHalfTime2");
+                Assert.Equal("80:00", air.Server.clock);
+                Spin(form, "upDownSeconds", 30);
+                App.Click(form, "BtnAddExtraTime");
+                Assert.Equal("90:30", air.Server.clock);
+                App.Click(form, "BtnHalfTime");
+                Assert.Equal("40:00", air.Server.clock);
+                App.Click(form, "BtnExtraTime");
+                Assert.Equal("10:00", air.Server.clock);
+                App.Click(form, "BtnExtraTime2");
+                Assert.Equal("20:00", air.Server.clock);
+                App.Click(form, "button0");
+                Assert.Equal("0:00", air.Server.clock);
 
-                        Spin(form, "upDownSeconds", 59);
-                        Spin(form, "upDownSeconds", 60);
-                        Assert.Equal("1:00", air.Server.clock);
-                        Assert.Equal(0, Get<NumericUpDown>(form, "upDownSeconds").Value);
-                        Spin(form, "upDownSeconds", -1);
-                        Assert.Equal("0:59", air.Server.clock);
-                        Assert.Equal(0, Get<NumericUpDown>(form, "upDownMinutes").Value);
+                Spin(form, "upDownSeconds", 59);
+                Spin(form, "upDownSeconds", 60);
+                Assert.Equal("1:00", air.Server.clock);
+                Assert.Equal(0, Get<NumericUpDown>(form, "upDownSeconds").Value);
+                Spin(form, "upDownSeconds", -1);
+                Assert.Equal("0:59", air.Server.clock);
+                Assert.Equal(0, Get<NumericUpDown>(form, "upDownMinutes").Value);
 
-                        App.Click(form, "button0");
-                        App.Click(form, "buttonStartClock");
-                        Spin(form, "upDownSeconds", -1);
-                        Assert.Equal("Start Clock (F2)", Caption(form, "buttonStartClock"));
-                        Assert.True(air.Server.clockStopped);
-                        App.Pump(1200);
-                        Assert.Equal("0:00", air.Server.clock);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                App.Click(form, "button0");
+                App.Click(form, "buttonStartClock");
+                Spin(form, "upDownSeconds", -1);
+                Assert.Equal("Start Clock (F2)", Caption(form, "buttonStartClock"));
+                Assert.True(air.Server.clockStopped);
+                App.Pump(1200);
+                Assert.Equal("0:00", air.Server.clock);
+            });
         }
 
         [Fact]
         public void ExtraAndAddedTimeBoxesReachTheServerAndSetThePeriod()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Spin(form, "upDownMinutes", 50);
-                        Assert.Equal(2, air.Server.period);
-                        Get<CheckBox>(form, "checkBoxAddedTime").Checked = true;
-                        Assert.True(air.Server.onAddedTime);
-                        Assert.Equal(1, air.Server.period);
-                        Spin(form, "upDownAddedTime", 4);
-                        Assert.Equal(4, air.Server.addedTime);
+                Spin(form, "upDownMinutes", 50);
+                Assert.Equal(2, air.Server.period);
+                Get<CheckBox>(form, "checkBoxAddedTime").Checked = true;
+                Assert.True(air.Server.onAddedTime);
+                Assert.Equal(1, air.Server.period);
+                Spin(form, "upDownAddedTime", 4);
+                Assert.Equal(4, air.Server.addedTime);
 
-                        Get<CheckBox>(form, "checkBoxAddedTime").Checked = false;
-                        Get<CheckBox>(form, "checkBoxExtraTime").Checked = true;
-                        Assert.True(air.Server.extraTime);
-                        Spin(form, "upDownMinutes", 10);
-                        Assert.Equal(1, air.Server.period);
-                        Spin(form, "upDownMinutes", 20);
-                        Assert.Equal(2, air.Server.period);
-                        Assert.Contains("onAddedTime = False", air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Get<CheckBox>(form, "checkBoxAddedTime").Checked = false;
+                Get<CheckBox>(form, "checkBoxExtraTime").Checked = true;
+                Assert.True(air.Server.extraTime);
+                Spin(form, "upDownMinutes", 10);
+                Assert.Equal(1, air.Server.period);
+                Spin(form, "upDownMinutes", 20);
+                Assert.Equal(2, air.Server.period);
+                Assert.Contains("onAddedTime = False", air.Lines);
+            });
         }
 
         /// <summary>
@@ -236,45 +219,34 @@ namespace SoccerClient.Tests
         public void ClockCountsUpSwitchesAddedTimeOnAtTheHalfAndStopClearsIt()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        CheckBox added = Get<CheckBox>(form, "checkBoxAddedTime");
-                        App.Click(form, "buttonStartClock");
-                        Assert.Equal(new[] { "clockStopped = False", "period = 1" }, air.Lines);
-                        Assert.Equal("Stop Clock (F2)", Caption(form, "buttonStartClock"));
-                        Assert.True(App.Pump(2500, () => air.Server.clock == "0:01"), "clock: " + air.Server.clock);
-                        App.Click(form, "BtnHalfTime");
-                        Assert.True(App.Pump(2500, () => air.Server.clock == "45:01"), "clock: " + air.Server.clock);
-                        App.Pump(300);
-                        Assert.False(added.Checked);
-                        App.Click(form, "buttonStartClock");
+                CheckBox added = Get<CheckBox>(form, "checkBoxAddedTime");
+                App.Click(form, "buttonStartClock");
+                Assert.Equal(new[] { "clockStopped = False", "period = 1" }, air.Lines);
+                Assert.Equal("Stop Clock (F2)", Caption(form, "buttonStartClock"));
+                Assert.True(App.Pump(2500, () => air.Server.clock == "0:01"), "clock: " + air.Server.clock);
+                App.Click(form, "BtnHalfTime");
+                Assert.True(App.Pump(2500, () => air.Server.clock == "45:01"), "clock: " + air.Server.clock);
+                App.Pump(300);
+                Assert.False(added.Checked);
+                App.Click(form, "buttonStartClock");
 
-                        Spin(form, "upDownMinutes", 44);
-                        Spin(form, "upDownSeconds", 59);
-                        App.Click(form, "buttonStartClock");
-                        Assert.True(App.Pump(3000, () => added.Checked), "clock: " + air.Server.clock);
-                        Assert.True(air.Server.onAddedTime);
-                        Assert.Equal(1, air.Server.period);
-                        Spin(form, "upDownAddedTime", 2);
-                        air.Clear();
-                        App.Click(form, "buttonStartClock");
-                        Assert.Equal("Start Clock (F2)", Caption(form, "buttonStartClock"));
-                        Assert.Equal(new[] { "clockStopped = True", "addedTime = 0", "onAddedTime = False", "period = 2", "Refresh()" }, air.Lines);
-                        string strClock = air.Server.clock;
-                        App.Pump(1200);
-                        Assert.Equal(strClock, air.Server.clock);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Spin(form, "upDownMinutes", 44);
+                Spin(form, "upDownSeconds", 59);
+                App.Click(form, "buttonStartClock");
+                Assert.True(App.Pump(3000, () => added.Checked), "clock: " + air.Server.clock);
+                Assert.True(air.Server.onAddedTime);
+                Assert.Equal(1, air.Server.period);
+                Spin(form, "upDownAddedTime", 2);
+                air.Clear();
+                App.Click(form, "buttonStartClock");
+                Assert.Equal("Start Clock (F2)", Caption(form, "buttonStartClock"));
+                Assert.Equal(new[] { "clockStopped = True", "addedTime = 0", "onAddedTime = False", "period = 2", "Refresh()" }, air.Lines);
+                string strClock = air.Server.clock;
+                App.Pump(1200);
+                Assert.Equal(strClock, air.Server.clock);
+            });
         }
 
         /// <summary>
@@ -285,38 +257,27 @@ namespace SoccerClient.Tests
         public void BugFollowsTheAnimateBoxesAndLocksTheTeamPickers()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Get<CheckBox>(form, "ChkAnimateOn").Checked = false;
-                        App.Click(form, "buttonBugOn");
-                        Assert.Equal("Bug Off (F1)", Caption(form, "buttonBugOn"));
-                        Assert.False(Get<ComboBox>(form, "comboBoxVTeam").Enabled);
-                        Assert.False(Get<ComboBox>(form, "comboBoxHTeam").Enabled);
-                        App.Click(form, "buttonBugOn");
-                        Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
-                        Assert.True(Get<ComboBox>(form, "comboBoxVTeam").Enabled);
-                        Assert.True(Get<ComboBox>(form, "comboBoxHTeam").Enabled);
+                Get<CheckBox>(form, "ChkAnimateOn").Checked = false;
+                App.Click(form, "buttonBugOn");
+                Assert.Equal("Bug Off (F1)", Caption(form, "buttonBugOn"));
+                Assert.False(Get<ComboBox>(form, "comboBoxVTeam").Enabled);
+                Assert.False(Get<ComboBox>(form, "comboBoxHTeam").Enabled);
+                App.Click(form, "buttonBugOn");
+                Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
+                Assert.True(Get<ComboBox>(form, "comboBoxVTeam").Enabled);
+                Assert.True(Get<ComboBox>(form, "comboBoxHTeam").Enabled);
 
-                        Get<CheckBox>(form, "ChkAnimateOff").Checked = false;
-                        Assert.False(Get<CheckBox>(form, "ChkAnimateOff4").Checked);
-                        App.Click(form, "buttonBugOn");
-                        App.Click(form, "buttonBugOn");
-                        Assert.Equal(new[] { "animateOn = False", "BugOn(True)", "BugOff(False)", "animateOff = False", "BugOn(True)", "BugOff(True)" }, air.Lines);
-                        string[] astrIni = File.ReadAllLines(league.Path_("TST/settings.ini"));
-                        Assert.Contains("AnimateOn=False", astrIni);
-                        Assert.Contains("AnimateOff=False", astrIni);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Get<CheckBox>(form, "ChkAnimateOff").Checked = false;
+                Assert.False(Get<CheckBox>(form, "ChkAnimateOff4").Checked);
+                App.Click(form, "buttonBugOn");
+                App.Click(form, "buttonBugOn");
+                Assert.Equal(new[] { "animateOn = False", "BugOn(True)", "BugOff(False)", "animateOff = False", "BugOn(True)", "BugOff(True)" }, air.Lines);
+                string[] astrIni = File.ReadAllLines(league.Path_("TST/settings.ini"));
+                Assert.Contains("AnimateOn=False", astrIni);
+                Assert.Contains("AnimateOff=False", astrIni);
+            });
         }
 
         /// <summary>
@@ -327,44 +288,33 @@ namespace SoccerClient.Tests
         public void CardShowsThePickedPlayerAndASecondYellowTurnsRedWhenRedIsPicked()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxCardV", 1);
-                        Type(form, "TbxCardVInfo", "Captain");
-                        App.Click(form, "buttonShowCard");
-                        Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "Captain", "Yellow") }, air.Lines);
-                        Assert.Equal("Card Off (F3)", Caption(form, "buttonShowCard"));
-                        App.Click(form, "buttonShowCard");
-                        Assert.Equal("CardOff(False)", air.Lines.Last());
-                        Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
+                Pick(form, "comboBoxCardV", 1);
+                Type(form, "TbxCardVInfo", "Captain");
+                App.Click(form, "buttonShowCard");
+                Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "Captain", "Yellow") }, air.Lines);
+                Assert.Equal("Card Off (F3)", Caption(form, "buttonShowCard"));
+                App.Click(form, "buttonShowCard");
+                Assert.Equal("CardOff(False)", air.Lines.Last());
+                Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
 
-                        air.Clear();
-                        Select(form, "radioButtonCardH");
-                        Pick(form, "comboBoxCardH", 0);
-                        Select(form, "radioButtonYellow2");
-                        App.Click(form, "buttonShowCard");
-                        Assert.False(Get<RadioButton>(form, "radioButtonCardYellow").Enabled);
-                        Select(form, "radioButtonCardRed");
-                        Assert.Equal(new[] { On("CardOn", "MEX", "4", "Luis Back", "", "Yellow"), On("CardOn", "MEX", "4", "Luis Back", "", "Red") }, air.Lines);
-                        Assert.False(Get<RadioButton>(form, "radioButtonCardRed").Enabled);
-                        Assert.Equal("Card Off (F3)", Caption(form, "buttonShowCard"));
+                air.Clear();
+                Select(form, "radioButtonCardH");
+                Pick(form, "comboBoxCardH", 0);
+                Select(form, "radioButtonYellow2");
+                App.Click(form, "buttonShowCard");
+                Assert.False(Get<RadioButton>(form, "radioButtonCardYellow").Enabled);
+                Select(form, "radioButtonCardRed");
+                Assert.Equal(new[] { On("CardOn", "MEX", "4", "Luis Back", "", "Yellow"), On("CardOn", "MEX", "4", "Luis Back", "", "Red") }, air.Lines);
+                Assert.False(Get<RadioButton>(form, "radioButtonCardRed").Enabled);
+                Assert.Equal("Card Off (F3)", Caption(form, "buttonShowCard"));
 
-                        App.Click(form, "buttonShowCard");
-                        air.Clear();
-                        App.Click(form, "buttonShowCard");
-                        Assert.Equal(new[] { On("CardOn", "MEX", "4", "Luis Back", "", "Red") }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                App.Click(form, "buttonShowCard");
+                air.Clear();
+                App.Click(form, "buttonShowCard");
+                Assert.Equal(new[] { On("CardOn", "MEX", "4", "Luis Back", "", "Red") }, air.Lines);
+            });
         }
 
         [Fact]
@@ -373,130 +323,86 @@ namespace SoccerClient.Tests
             Defaults();
             Globals.UseHoldCards = true;
             Globals.HoldCards = 1;
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxCardV", 1);
-                        Select(form, "radioButtonYellow2");
-                        App.Click(form, "buttonShowCard");
-                        Pick(form, "comboBoxCardV", 0);
-                        App.Pump(1600);
-                        Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
-                        Assert.Equal("CardOff(False)", air.Lines.Last());
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Pick(form, "comboBoxCardV", 1);
+                Select(form, "radioButtonYellow2");
+                App.Click(form, "buttonShowCard");
+                Pick(form, "comboBoxCardV", 0);
+                App.Pump(1600);
+                Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
+                Assert.Equal("CardOff(False)", air.Lines.Last());
+            });
         }
 
         [Fact]
         public void SubstitutionShowsFlipsOnceAndGoesOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxSubVIn", 1);
-                        Pick(form, "comboBoxSubVOut", 0);
-                        App.Click(form, "buttonShowSub");
-                        Assert.Equal(new[] { On("SubsOn", "CAN", "10", "Alex Striker", "1", "Sam Keeper") }, air.Lines);
-                        Assert.Equal("Sub Off (F4)", Caption(form, "buttonShowSub"));
+                Pick(form, "comboBoxSubVIn", 1);
+                Pick(form, "comboBoxSubVOut", 0);
+                App.Click(form, "buttonShowSub");
+                Assert.Equal(new[] { On("SubsOn", "CAN", "10", "Alex Striker", "1", "Sam Keeper") }, air.Lines);
+                Assert.Equal("Sub Off (F4)", Caption(form, "buttonShowSub"));
 
-                        air.Clear();
-                        App.Click(form, "buttonSubFlip");
-                        App.Click(form, "buttonSubFlip");
-                        Assert.False(Get<MenuItem>(form, "menuItemSubFlip").Enabled);
-                        App.Click(form, "buttonShowSub");
-                        Assert.Equal(new[] { "SubsFlip()", "SubsOff(False)" }, air.Lines);
-                        Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
+                air.Clear();
+                App.Click(form, "buttonSubFlip");
+                App.Click(form, "buttonSubFlip");
+                Assert.False(Get<MenuItem>(form, "menuItemSubFlip").Enabled);
+                App.Click(form, "buttonShowSub");
+                Assert.Equal(new[] { "SubsFlip()", "SubsOff(False)" }, air.Lines);
+                Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
 
-                        air.Clear();
-                        Select(form, "radioButtonSubH");
-                        Pick(form, "comboBoxSubHIn", 1);
-                        Pick(form, "comboBoxSubHOut", 0);
-                        App.Click(form, "buttonShowSub");
-                        Assert.Equal(new[] { On("SubsOn", "MEX", "9", "Rafa Nine", "4", "Luis Back") }, air.Lines);
-                        Assert.True(Get<Button>(form, "buttonSubFlip").Enabled);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                air.Clear();
+                Select(form, "radioButtonSubH");
+                Pick(form, "comboBoxSubHIn", 1);
+                Pick(form, "comboBoxSubHOut", 0);
+                App.Click(form, "buttonShowSub");
+                Assert.Equal(new[] { On("SubsOn", "MEX", "9", "Rafa Nine", "4", "Luis Back") }, air.Lines);
+                Assert.True(Get<Button>(form, "buttonSubFlip").Enabled);
+            });
         }
 
         [Fact]
         public void SubPressedAgainAfterAMissingPlayerGoesOn()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxSubVIn", 1);
-                        Type(form, "comboBoxSubVOut", Placeholder);
-                        App.Click(form, "buttonShowSub");
-                        Pick(form, "comboBoxSubVOut", 0);
-                        App.Click(form, "buttonShowSub");
-                        Assert.Equal(new[] { On("SubsOn", "CAN", "10", "Alex Striker", "1", "Sam Keeper") }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Pick(form, "comboBoxSubVIn", 1);
+                Type(form, "comboBoxSubVOut", Placeholder);
+                App.Click(form, "buttonShowSub");
+                Pick(form, "comboBoxSubVOut", 0);
+                App.Click(form, "buttonShowSub");
+                Assert.Equal(new[] { On("SubsOn", "CAN", "10", "Alex Striker", "1", "Sam Keeper") }, air.Lines);
+            });
         }
 
         [Fact]
         public void GoalAndHeroShowThePickedScorerAndGoOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxGoalV", 1);
-                        Type(form, "TbxGoalVInfo", "2nd goal");
-                        App.Click(form, "buttonShowGoal");
-                        Assert.Equal("Goal Off (F6)", Caption(form, "buttonShowGoal"));
-                        App.Click(form, "buttonShowGoal");
-                        Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
+                Pick(form, "comboBoxGoalV", 1);
+                Type(form, "TbxGoalVInfo", "2nd goal");
+                App.Click(form, "buttonShowGoal");
+                Assert.Equal("Goal Off (F6)", Caption(form, "buttonShowGoal"));
+                App.Click(form, "buttonShowGoal");
+                Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
 
-                        Select(form, "radioButtonGoalH");
-                        Pick(form, "comboBoxGoalH", 1);
-                        App.Click(form, "BtnHeroOn");
-                        Assert.Equal("Hero Off (F7)", Caption(form, "BtnHeroOn"));
-                        App.Click(form, "BtnHeroOn");
-                        Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
-                        Assert.Equal(new[] {
-                            On("GoalOn", "CAN", "10", "Alex Striker", "2nd goal"), "GoalOff(False)",
-                            On("HeroOn", "MEX", "9", "Rafa Nine", ""), "HeroOff(False)" }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Select(form, "radioButtonGoalH");
+                Pick(form, "comboBoxGoalH", 1);
+                App.Click(form, "BtnHeroOn");
+                Assert.Equal("Hero Off (F7)", Caption(form, "BtnHeroOn"));
+                App.Click(form, "BtnHeroOn");
+                Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
+                Assert.Equal(new[] {
+                    On("GoalOn", "CAN", "10", "Alex Striker", "2nd goal"), "GoalOff(False)",
+                    On("HeroOn", "MEX", "9", "Rafa Nine", ""), "HeroOff(False)" }, air.Lines);
+            });
         }
 
         /// <summary>
@@ -509,147 +415,103 @@ namespace SoccerClient.Tests
             Defaults();
             Globals.UseHoldCards = Globals.UseHoldSubs = Globals.UseHoldGoals = Globals.UseHoldHeroes = true;
             Globals.HoldCards = Globals.HoldSubs = Globals.HoldGoals = Globals.HoldHeroes = 1;
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxCardV", 1);
-                        Select(form, "radioButtonYellow2");
-                        App.Click(form, "buttonShowCard");
-                        Assert.True(App.Pump(3000, () => air.Lines.Length == 3));
-                        Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("CardOn", "CAN", "10", "Alex Striker", "", "Red"), "CardOff(False)" }, air.Lines);
-                        Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
+                Pick(form, "comboBoxCardV", 1);
+                Select(form, "radioButtonYellow2");
+                App.Click(form, "buttonShowCard");
+                Assert.True(App.Pump(3000, () => air.Lines.Length == 3));
+                Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("CardOn", "CAN", "10", "Alex Striker", "", "Red"), "CardOff(False)" }, air.Lines);
+                Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
 
-                        air.Clear();
-                        Pick(form, "comboBoxSubVIn", 1);
-                        Pick(form, "comboBoxSubVOut", 0);
-                        App.Click(form, "buttonShowSub");
-                        Assert.True(App.Pump(3000, () => air.Lines.Length == 3));
-                        Assert.Equal(new[] { "SubsFlip()", "SubsOff(False)" }, air.Lines.Skip(1));
-                        Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
+                air.Clear();
+                Pick(form, "comboBoxSubVIn", 1);
+                Pick(form, "comboBoxSubVOut", 0);
+                App.Click(form, "buttonShowSub");
+                Assert.True(App.Pump(3000, () => air.Lines.Length == 3));
+                Assert.Equal(new[] { "SubsFlip()", "SubsOff(False)" }, air.Lines.Skip(1));
+                Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
 
-                        air.Clear();
-                        Pick(form, "comboBoxGoalV", 1);
-                        App.Click(form, "buttonShowGoal");
-                        Assert.True(App.Pump(3000, () => air.Lines.Contains("GoalOff(False)")));
-                        App.Click(form, "BtnHeroOn");
-                        Assert.True(App.Pump(3000, () => air.Lines.Contains("HeroOff(False)")));
-                        Assert.Equal(4, air.Lines.Length);
-                        Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
-                        Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                air.Clear();
+                Pick(form, "comboBoxGoalV", 1);
+                App.Click(form, "buttonShowGoal");
+                Assert.True(App.Pump(3000, () => air.Lines.Contains("GoalOff(False)")));
+                App.Click(form, "BtnHeroOn");
+                Assert.True(App.Pump(3000, () => air.Lines.Contains("HeroOff(False)")));
+                Assert.Equal(4, air.Lines.Length);
+                Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
+                Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
+            });
         }
 
         [Fact]
         public void SummaryTakesTheBugOffAndBiggerScoreSendsOnlyTheBugOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        App.Click(form, "buttonBugOn");
-                        Pick(form, "CboPeriod", 3);
-                        Type(form, "TbxTitle", "Cup Final");
-                        air.Clear();
-                        App.Click(form, "BtnBigScoreOn");
-                        Assert.Equal(new[] { "BugOff(False)", "periodDesc = \"2ND HALF\"", "BigScoreOn(\"Cup Final\", False)" }, air.Lines);
-                        Assert.Equal("Summary Off (F8)", Caption(form, "BtnBigScoreOn"));
-                        Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
-                        App.Click(form, "BtnBigScoreOn");
+                App.Click(form, "buttonBugOn");
+                Pick(form, "CboPeriod", 3);
+                Type(form, "TbxTitle", "Cup Final");
+                air.Clear();
+                App.Click(form, "BtnBigScoreOn");
+                Assert.Equal(new[] { "BugOff(False)", "periodDesc = \"2ND HALF\"", "BigScoreOn(\"Cup Final\", False)" }, air.Lines);
+                Assert.Equal("Summary Off (F8)", Caption(form, "BtnBigScoreOn"));
+                Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
+                App.Click(form, "BtnBigScoreOn");
 
-                        App.Click(form, "buttonBugOn");
-                        air.Clear();
-                        Key(form, "checkMenuItemBiggerScoreOn");
-                        Assert.Equal(new[] { "BugOff(False)" }, air.Lines);
-                        Assert.Equal("BiggerScore Off (F9)", Caption(form, "BtnBiggerScoreOn"));
-                        Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
-                        Key(form, "checkMenuItemBiggerScoreOn");
-                        Assert.Equal(new[] { "BugOff(False)" }, air.Lines);
-                        Assert.Equal("BiggerScore On (F9)", Caption(form, "BtnBiggerScoreOn"));
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                App.Click(form, "buttonBugOn");
+                air.Clear();
+                Key(form, "checkMenuItemBiggerScoreOn");
+                Assert.Equal(new[] { "BugOff(False)" }, air.Lines);
+                Assert.Equal("BiggerScore Off (F9)", Caption(form, "BtnBiggerScoreOn"));
+                Assert.Equal("Bug On (F1)", Caption(form, "buttonBugOn"));
+                Key(form, "checkMenuItemBiggerScoreOn");
+                Assert.Equal(new[] { "BugOff(False)" }, air.Lines);
+                Assert.Equal("BiggerScore On (F9)", Caption(form, "BtnBiggerScoreOn"));
+            });
         }
 
         [Fact]
         public void HomeLineupGoesOnAndLineupOffTakesItOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Type(form, "TbxHCoach", "Tata");
-                        Key(form, "checkMenuItemHLineupOn");
-                        Assert.StartsWith("LineupOn(\"" + Globals.LeagueName + "\", \"Mexico\", \"Tata\", \"" + Caption(form, "CboHFormation") + "\", [[], ", air.Lines[0]);
-                        Assert.EndsWith("], False)", air.Lines[0]);
-                        Assert.Equal("Home Lineup Off (F11)", Caption(form, "BtnHLineupOn"));
+                Type(form, "TbxHCoach", "Tata");
+                Key(form, "checkMenuItemHLineupOn");
+                Assert.StartsWith("LineupOn(\"" + Globals.LeagueName + "\", \"Mexico\", \"Tata\", \"" + Caption(form, "CboHFormation") + "\", [[], ", air.Lines[0]);
+                Assert.EndsWith("], False)", air.Lines[0]);
+                Assert.Equal("Home Lineup Off (F11)", Caption(form, "BtnHLineupOn"));
 
-                        Key(form, "checkMenuItemHLineupOn");
-                        Assert.Equal(new[] { "LineupOff()" }, air.Lines.Skip(1));
-                        Assert.Equal("Home Lineup On (F11)", Caption(form, "BtnHLineupOn"));
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Key(form, "checkMenuItemHLineupOn");
+                Assert.Equal(new[] { "LineupOff()" }, air.Lines.Skip(1));
+                Assert.Equal("Home Lineup On (F11)", Caption(form, "BtnHLineupOn"));
+            });
         }
 
         [Fact]
         public void TeamStatsOnEnablesOffAndTheHoldTurnsItOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
-                        Key(form, "menuItemTeamStatsOn");
-                        Assert.True(Get<bool>(form, "m_bTeamStatsOn"));
-                        Assert.True(Get<Button>(form, "BtnTeamStatsOff").Enabled);
-                        Key(form, "menuItemTeamStatsOff");
-                        Assert.False(Get<bool>(form, "m_bTeamStatsOn"));
-                        Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
+                Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
+                Key(form, "menuItemTeamStatsOn");
+                Assert.True(Get<bool>(form, "m_bTeamStatsOn"));
+                Assert.True(Get<Button>(form, "BtnTeamStatsOff").Enabled);
+                Key(form, "menuItemTeamStatsOff");
+                Assert.False(Get<bool>(form, "m_bTeamStatsOn"));
+                Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
 
-                        Globals.UseHoldStats = true;
-                        Get<Timer>(form, "timerTeamStats").Interval = 200;
-                        Key(form, "menuItemTeamStatsOn");
-                        Assert.True(Get<bool>(form, "m_bTeamStatsOn"));
-                        Assert.True(App.Pump(2000, () => !Get<bool>(form, "m_bTeamStatsOn")));
-                        Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
-                        Assert.Empty(air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                Globals.UseHoldStats = true;
+                Get<Timer>(form, "timerTeamStats").Interval = 200;
+                Key(form, "menuItemTeamStatsOn");
+                Assert.True(Get<bool>(form, "m_bTeamStatsOn"));
+                Assert.True(App.Pump(2000, () => !Get<bool>(form, "m_bTeamStatsOn")));
+                Assert.False(Get<Button>(form, "BtnTeamStatsOff").Enabled);
+                Assert.Empty(air.Lines);
+            });
         }
 
         /// <summary>
@@ -660,32 +522,21 @@ namespace SoccerClient.Tests
         public void ShowingALowerThirdTakesTheOthersOffWithoutSendingTheirOff()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Pick(form, "comboBoxCardV", 1);
-                        Pick(form, "comboBoxGoalV", 0);
-                        App.Click(form, "buttonShowCard");
-                        App.Click(form, "buttonShowGoal");
-                        Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("GoalOn", "CAN", "1", "Sam Keeper", "") }, air.Lines);
-                        Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
-                        Assert.Equal("Goal Off (F6)", Caption(form, "buttonShowGoal"));
+                Pick(form, "comboBoxCardV", 1);
+                Pick(form, "comboBoxGoalV", 0);
+                App.Click(form, "buttonShowCard");
+                App.Click(form, "buttonShowGoal");
+                Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("GoalOn", "CAN", "1", "Sam Keeper", "") }, air.Lines);
+                Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
+                Assert.Equal("Goal Off (F6)", Caption(form, "buttonShowGoal"));
 
-                        air.Clear();
-                        App.Click(form, "buttonShowCard");
-                        Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow") }, air.Lines);
-                        Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                air.Clear();
+                App.Click(form, "buttonShowCard");
+                Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow") }, air.Lines);
+                Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
+            });
         }
 
         [Fact]
@@ -732,27 +583,16 @@ namespace SoccerClient.Tests
         public void ShortcutKeysClickTheirEnabledMenuItems()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
-                {
-                    try
-                    {
-                        Message m = Message.Create(Get<TextBox>(form, "TbxTitle").Handle, 0x100, (System.IntPtr)Keys.F1, System.IntPtr.Zero);
-                        Assert.True(Application.FilterMessage(ref m));
-                        Assert.Equal(new[] { "BugOn(False)" }, air.Lines);
+                Message m = Message.Create(Get<TextBox>(form, "TbxTitle").Handle, 0x100, (System.IntPtr)Keys.F1, System.IntPtr.Zero);
+                Assert.True(Application.FilterMessage(ref m));
+                Assert.Equal(new[] { "BugOn(False)" }, air.Lines);
 
-                        m = Message.Create(Get<TextBox>(form, "TbxTitle").Handle, 0x100, (System.IntPtr)Keys.F5, System.IntPtr.Zero);
-                        Assert.False(Application.FilterMessage(ref m));
-                        Assert.Equal(new[] { "BugOn(False)" }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
-                }
-            }
+                m = Message.Create(Get<TextBox>(form, "TbxTitle").Handle, 0x100, (System.IntPtr)Keys.F5, System.IntPtr.Zero);
+                Assert.False(Application.FilterMessage(ref m));
+                Assert.Equal(new[] { "BugOn(False)" }, air.Lines);
+            });
         }
 
         /// <summary>
@@ -764,43 +604,32 @@ namespace SoccerClient.Tests
         public void EntriesThatAreNotPlayersAreRefused()
         {
             Defaults();
-            using (TestLeague league = new TestLeague())
+            OnAirRun((form, air, league) =>
             {
-                FormMain form = App.Start();
-                using (OnAir air = new OnAir())
+                foreach (string strEntry in new[] { "", Placeholder, "Alex Striker" })
                 {
-                    try
-                    {
-                        foreach (string strEntry in new[] { "", Placeholder, "Alex Striker" })
-                        {
-                            Type(form, "comboBoxCardV", strEntry);
-                            App.Click(form, "buttonShowCard");
-                            Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
-                        }
-                        Type(form, "comboBoxGoalV", "Alex Striker");
-                        App.Click(form, "buttonShowGoal");
-                        App.Click(form, "BtnHeroOn");
-                        Pick(form, "comboBoxSubVIn", 1);
-                        Type(form, "comboBoxSubVOut", Placeholder);
-                        App.Click(form, "buttonShowSub");
-                        Assert.Empty(air.Lines);
-                        Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
-                        Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
-                        Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
-                        Assert.False(Get<Button>(form, "buttonSubFlip").Enabled);
-
-                        Pick(form, "comboBoxCardV", 1);
-                        App.Click(form, "buttonShowCard");
-                        Pick(form, "comboBoxGoalV", 1);
-                        App.Click(form, "BtnHeroOn");
-                        Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("HeroOn", "CAN", "10", "Alex Striker", "") }, air.Lines);
-                    }
-                    finally
-                    {
-                        form.Close();
-                    }
+                    Type(form, "comboBoxCardV", strEntry);
+                    App.Click(form, "buttonShowCard");
+                    Assert.Equal("Card On (F3)", Caption(form, "buttonShowCard"));
                 }
-            }
+                Type(form, "comboBoxGoalV", "Alex Striker");
+                App.Click(form, "buttonShowGoal");
+                App.Click(form, "BtnHeroOn");
+                Pick(form, "comboBoxSubVIn", 1);
+                Type(form, "comboBoxSubVOut", Placeholder);
+                App.Click(form, "buttonShowSub");
+                Assert.Empty(air.Lines);
+                Assert.Equal("Goal On (F6)", Caption(form, "buttonShowGoal"));
+                Assert.Equal("Hero On (F7)", Caption(form, "BtnHeroOn"));
+                Assert.Equal("Sub On (F4)", Caption(form, "buttonShowSub"));
+                Assert.False(Get<Button>(form, "buttonSubFlip").Enabled);
+
+                Pick(form, "comboBoxCardV", 1);
+                App.Click(form, "buttonShowCard");
+                Pick(form, "comboBoxGoalV", 1);
+                App.Click(form, "BtnHeroOn");
+                Assert.Equal(new[] { On("CardOn", "CAN", "10", "Alex Striker", "", "Yellow"), On("HeroOn", "CAN", "10", "Alex Striker", "") }, air.Lines);
+            });
         }
     }
 }
