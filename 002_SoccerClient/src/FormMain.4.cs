@@ -529,8 +529,9 @@ namespace SoccerClient
                 return;
             }
 
-            // A group is created only when no group with that exact name exists, so renaming onto
-            // a known name adds nothing.
+            // A name no group has renames the group of an existing row (rows and groups are in
+            // the same order) or creates a group for a new row; renaming onto a known name adds
+            // nothing.
             if (sender is DataRow)
             {
                 DataRow dRow  = (DataRow)sender;
@@ -541,9 +542,9 @@ namespace SoccerClient
                     if (group == null)
                     {
                         // new Coming Up Group
-                        group = new ComingUpGroupInfo();
+                        group = dRow.Index < m_lstComingUpGroups.Count ? m_lstComingUpGroups[dRow.Index] : new ComingUpGroupInfo();
                         group.GroupID = (string)objID;
-                        m_lstComingUpGroups.Add(group);
+                        if (!m_lstComingUpGroups.Contains(group)) m_lstComingUpGroups.Add(group);
                         saveComingUpGroupsToFile(Globals.ComingUpFile, m_lstComingUpGroups);
                     }
                 }
@@ -925,8 +926,8 @@ namespace SoccerClient
         }
 
         /// <summary>
-        /// Adds a full page group the first time a committed data row carries a name not yet in the
-        /// list, then saves.
+        /// When a committed data row carries a name not yet in the list, renames the group of an
+        /// existing row (rows and groups are in the same order) or adds one for a new row, then saves.
         /// </summary>
         private void DataRowTemplateFullPageGroup_EditEnded(object sender, EventArgs e)
         {
@@ -945,9 +946,9 @@ namespace SoccerClient
                     if (group == null)
                     {
                         // new FullPageList Group
-                        group = new FullPageGroupInfo();
+                        group = dRow.Index < m_lstFullPageList.Count ? m_lstFullPageList[dRow.Index] : new FullPageGroupInfo();
                         group.GroupID = (string)objID;
-                        m_lstFullPageList.Add(group);
+                        if (!m_lstFullPageList.Contains(group)) m_lstFullPageList.Add(group);
                         saveFullPageListToFile(Globals.FullPageListFile, m_lstFullPageList);
                     }
                 }

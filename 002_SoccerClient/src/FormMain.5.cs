@@ -528,8 +528,8 @@ namespace SoccerClient {
         }
 
         /// <summary>
-        /// A new group record is made only when no group has this name, so ending an edit on an
-        /// existing row creates no duplicate.
+        /// A name no group has renames the group of an existing row (rows and groups are in the
+        /// same order) or makes a new group record for a new row.
         /// </summary>
         private void DataRowTemplateStandingsGroup_EditEnded(object sender, System.EventArgs e) {
             if (this.m_bIniting) return;
@@ -541,9 +541,9 @@ namespace SoccerClient {
                 if (obj != null) {
                     StandingsGroupInfo groupinfo = findStandingsGroup((string) obj, m_lstStandingsGroups);
                     if (groupinfo == null) {
-                        groupinfo = new StandingsGroupInfo();
+                        groupinfo = dr.Index < m_lstStandingsGroups.Count ? m_lstStandingsGroups[dr.Index] : new StandingsGroupInfo();
                         groupinfo.GroupID = (string) obj;
-                        m_lstStandingsGroups.Add(groupinfo);
+                        if (!m_lstStandingsGroups.Contains(groupinfo)) m_lstStandingsGroups.Add(groupinfo);
                         saveStandingsGroupsToFile(Globals.StandingsGroupFile, m_lstStandingsGroups);
                     }
                 }
