@@ -256,7 +256,7 @@ namespace SoccerClient
             }
             catch (Exception ex)
             {
-                string strLastError = ex.Message;
+                ErrorLog.Log(ErrorLogType.ERROR_ONLY, "Unable to save Standings Group file '" + strFile + "'. Reason: " + ex.Message);
             }
         }
 

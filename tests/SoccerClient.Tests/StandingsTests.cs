@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using MineRia;
 using Xceed.Grid;
 using Xunit;
 
@@ -37,6 +39,26 @@ namespace SoccerClient.Tests
 
                     XElement root = XDocument.Load(Globals.StandingsGroupFile).Root;
                     Assert.Equal(new[] { "Group B" }, root.Elements("Group").Select(g => (string)g.Element("GroupID")).ToArray());
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void AGroupsFileThatCannotBeWrittenIsLogged()
+        {
+            using (TestLeague league = new TestLeague())
+            {
+                FormMain form = App.Start();
+                try
+                {
+                    Directory.CreateDirectory(Globals.StandingsGroupFile);
+                    ErrorLog.ClearCurrentLog();
+                    AddGroup(form, "Group A");
+                    Assert.Contains("Unable to save Standings Group file", File.ReadAllText(ErrorLog.CurrentLogFile()));
                 }
                 finally
                 {
