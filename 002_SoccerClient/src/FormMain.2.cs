@@ -714,7 +714,7 @@ namespace SoccerClient
 
         /// <summary>
         /// Time is measured from m_time1, not by counting ticks, so late or missed ticks are made
-        /// up. The missing seconds are stepped one at a time.
+        /// up. The missing seconds are stepped one at a time; a system clock set back steps none.
         /// </summary>
         private void timerClock_Tick(object sender, EventArgs e)
         {
@@ -723,7 +723,7 @@ namespace SoccerClient
             int nSeconds = (int)span.TotalSeconds;
             if (nSeconds != m_prevSecond)
             {
-                while (nSeconds != m_prevSecond)
+                while (nSeconds > m_prevSecond)
                 {
                     nSeconds--;
                     // Output stays muted for every catch-up step except the last, so the graphics

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xceed.Grid;
 using MenuItem = Xceed.SmartUI.Controls.MenuBar.MenuItem;
@@ -226,6 +228,10 @@ namespace SoccerClient.Tests
                 Assert.Equal(new[] { "clockStopped = False", "period = 1" }, air.Lines);
                 Assert.Equal("Stop Clock (F2)", Caption(form, "buttonStartClock"));
                 Assert.True(App.Pump(2500, () => air.Server.clock == "0:01"), "clock: " + air.Server.clock);
+                // The system clock set back an hour: the match clock goes on from where it is.
+                FieldInfo time1 = typeof(FormMain).GetField("m_time1", BindingFlags.NonPublic | BindingFlags.Instance);
+                time1.SetValue(form, ((DateTime)time1.GetValue(form)).AddHours(1));
+                Assert.True(App.Pump(2500, () => air.Server.clock == "0:02"), "clock: " + air.Server.clock);
                 App.Click(form, "BtnHalfTime");
                 Assert.True(App.Pump(2500, () => air.Server.clock == "45:01"), "clock: " + air.Server.clock);
                 App.Pump(300);
