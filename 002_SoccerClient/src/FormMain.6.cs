@@ -195,9 +195,8 @@ namespace SoccerClient
             {
                 DataRow datarow = (DataRow)GrdStandings.CurrentRow;
 
-                // The row index stays the same, so Return keeps the current row selected. The wrap
-                // to 0 only happens if the index is out of range.
-                int row_ndx = datarow.Index;
+                // Return moves to the next row and wraps from the last row to the first.
+                int row_ndx = datarow.Index + 1;
                 if (row_ndx >= GrdStandings.DataRows.Count)
                     row_ndx = 0;
 
