@@ -231,7 +231,7 @@ namespace SoccerClient
 
         /// <summary>
         /// Reads the display name from the first line of the league's name file. It returns empty
-        /// when the file is missing; an empty file makes ReadLine return null, so Trim would throw.
+        /// when the file is missing or empty.
         /// </summary>
         public static string GetLeagueName(string strLeague)
         {
@@ -242,7 +242,7 @@ namespace SoccerClient
             {
                 using(StreamReader sr = new StreamReader(strName))
                 {
-                    strLeagueName = sr.ReadLine().Trim();
+                    strLeagueName = (sr.ReadLine() ?? string.Empty).Trim();
                 }
             }
 
