@@ -408,7 +408,7 @@ namespace SoccerClient
             comboBoxGoalH.Items.Clear();
             m_xcboHome.Items.Clear();
             // The roster file is RosterPath plus the short name plus ".txt". A missing file leaves
-            // the combos empty, and read errors are swallowed, which can leave a partial list.
+            // the combos empty, and read errors are logged, which can leave a partial list.
             string strFile = Globals.RosterPath + Globals.HTeamShort + ".txt";
             FileInfo fileInfo = new FileInfo(strFile);
             if (fileInfo.Exists)
@@ -431,8 +431,9 @@ namespace SoccerClient
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    ErrorLog.Log(ErrorLogType.Error, "Unable to read roster file '" + strFile + "'. Reason: " + ex.Message);
                 }
             }
 
@@ -511,8 +512,9 @@ namespace SoccerClient
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    ErrorLog.Log(ErrorLogType.Error, "Unable to read roster file '" + strFile + "'. Reason: " + ex.Message);
                 }
             }
 

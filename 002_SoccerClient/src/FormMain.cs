@@ -876,8 +876,9 @@ namespace SoccerClient
 							}
 						}
 					}
-					catch
+					catch (Exception ex)
 					{
+						ErrorLog.Log(ErrorLogType.Error, "Unable to read roster file '" + path + "'. Reason: " + ex.Message);
 					}
 				}
 			}
@@ -908,8 +909,9 @@ namespace SoccerClient
 							}
 						}
 					}
-					catch
+					catch (Exception ex)
 					{
+						ErrorLog.Log(ErrorLogType.Error, "Unable to read roster file '" + path2 + "'. Reason: " + ex.Message);
 					}
 				}
 			}
