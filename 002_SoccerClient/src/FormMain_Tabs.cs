@@ -626,7 +626,7 @@ namespace SoccerClient
                 }
             }
             catch (Exception exp) {
-                string strE = exp.Message;
+                MineRia.ErrorLog.Log(MineRia.ErrorLogType.Error, "Unable to save ComingUp Group file '" + strFile + "'. Reason: " + exp.Message);
             }
         }
 
@@ -724,7 +724,7 @@ namespace SoccerClient
                 }
             }
             catch (Exception exp) {
-                string strE = exp.Message;
+                MineRia.ErrorLog.Log(MineRia.ErrorLogType.Error, "Unable to save TeamStats file '" + strFile + "'. Reason: " + exp.Message);
             }
         }
 
