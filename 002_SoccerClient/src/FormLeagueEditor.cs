@@ -152,7 +152,7 @@ namespace SoccerClient
                 // Suppressing events skips the save under that name, and readLeague then loads the
                 // league under its new name.
                 m_ignoreEvents = true;
-                comboBoxLeague.Text = dlg.Answer;
+                comboBoxLeague.Text = strNewName;
                 m_ignoreEvents = false;
             }
         }
