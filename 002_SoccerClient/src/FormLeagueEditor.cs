@@ -224,7 +224,7 @@ namespace SoccerClient
                         using(StreamReader sr = new StreamReader(leagueFile))
                         {
                             // Only the first line of the name file is used, trimmed.
-                            strLeagueName = sr.ReadLine().Trim();
+                            strLeagueName = (sr.ReadLine() ?? string.Empty).Trim();
                         }
                     }
                     leagueNames.Add(strLeagueName);
