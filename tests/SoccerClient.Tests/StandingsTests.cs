@@ -22,23 +22,17 @@ namespace SoccerClient.Tests
             ins.EndEdit();
         }
 
-        [Fact]
-        public void RenamingAGroupRowRenamesItsGroup()
+        /// <summary>
+        /// Starts the program in a new test league, runs the test and closes the window.
+        /// </summary>
+        private static void Run(Action<FormMain> test)
         {
             using (TestLeague league = new TestLeague())
             {
                 FormMain form = App.Start();
                 try
                 {
-                    AddGroup(form, "Group A");
-                    DataRow row = App.Get<GridControl>(form, "GrdStandingsGroup").DataRows[0];
-                    row.Cells["Name"].Value = "Group B";
-                    // What the grid calls when the operator's edit of the name ends.
-                    typeof(FormMain).GetMethod("DataRowTemplateStandingsGroup_EditEnded", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(form, new object[] { row, EventArgs.Empty });
-
-                    XElement root = XDocument.Load(Globals.StandingsGroupFile).Root;
-                    Assert.Equal(new[] { "Group B" }, root.Elements("Group").Select(g => (string)g.Element("GroupID")).ToArray());
+                    test(form);
                 }
                 finally
                 {
@@ -48,23 +42,32 @@ namespace SoccerClient.Tests
         }
 
         [Fact]
+        public void RenamingAGroupRowRenamesItsGroup()
+        {
+            Run(form =>
+            {
+                AddGroup(form, "Group A");
+                DataRow row = App.Get<GridControl>(form, "GrdStandingsGroup").DataRows[0];
+                row.Cells["Name"].Value = "Group B";
+                // What the grid calls when the operator's edit of the name ends.
+                typeof(FormMain).GetMethod("DataRowTemplateStandingsGroup_EditEnded", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { row, EventArgs.Empty });
+
+                XElement root = XDocument.Load(Globals.StandingsGroupFile).Root;
+                Assert.Equal(new[] { "Group B" }, root.Elements("Group").Select(g => (string)g.Element("GroupID")).ToArray());
+            });
+        }
+
+        [Fact]
         public void AGroupsFileThatCannotBeWrittenIsLogged()
         {
-            using (TestLeague league = new TestLeague())
+            Run(form =>
             {
-                FormMain form = App.Start();
-                try
-                {
-                    Directory.CreateDirectory(Globals.StandingsGroupFile);
-                    ErrorLog.ClearCurrentLog();
-                    AddGroup(form, "Group A");
-                    Assert.Contains("Unable to save Standings Group file", File.ReadAllText(ErrorLog.CurrentLogFile()));
-                }
-                finally
-                {
-                    form.Close();
-                }
-            }
+                Directory.CreateDirectory(Globals.StandingsGroupFile);
+                ErrorLog.ClearCurrentLog();
+                AddGroup(form, "Group A");
+                Assert.Contains("Unable to save Standings Group file", File.ReadAllText(ErrorLog.CurrentLogFile()));
+            });
         }
     }
 }
